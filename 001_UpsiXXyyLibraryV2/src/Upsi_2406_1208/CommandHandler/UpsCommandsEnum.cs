@@ -16,6 +16,14 @@ namespace UpsiXXyyLibraryV2.Upsi_2406_1208.CommandHandler
         CMD_UPS_GET_STATUS_FLAGS                            = 0x40,
         CMD_UPS_GET_BATTERY_CYCLES                          = 0x49,
         CMD_UPS_GET_BATTERY_TEMPERATURE                     = 0x4A,
+        CMD_UPS_GET_BATTERY_VALUE                           = 0x4B,
+        CMD_UPS_GET_LTC3350_REGISTER                        = 0x50,
+        CMD_UPS_GET_ADC_VALUE                               = 0x51,
+        CMD_UPS_GET_PARAMETERS                              = 0x70,
+        CMD_UPS_SET_PARAMETER                               = 0x71,
+        CMD_UPS_FIRMWARE_START                              = 0x30,
+        CMD_UPS_FIRMWARE_BLOCK                              = 0x31,
+        CMD_UPS_FIRMWARE_END                                = 0x32,
     }
 
     /// <summary>
@@ -27,6 +35,16 @@ namespace UpsiXXyyLibraryV2.Upsi_2406_1208.CommandHandler
         CMD_UPS_ADC_OUTPUTCURRENT               = 0x01,
         CMD_UPS_ADC_INPUT_VOLTAGE               = 0x02,
         CMD_UPS_ADC_ANALOG_READ                 = 0x03,
+    }
+
+    /// <summary>
+    /// Byte-sized index selecting which battery value CMD_UPS_GET_BATTERY_VALUE requests.
+    /// </summary>
+    public enum UpsCmdDeviceIndex : byte
+    {
+        e_AverageCurrentTimeToEmpty             = 0x00,
+        e_AverageTimeToFull                     = 0x01,
+        e_RelativeStateOfCharge                 = 0x02,
     }
 
     /// <summary>
