@@ -165,7 +165,7 @@ namespace UPSIHIDConfig
             // 
             // groupDeviceInformation
             // 
-            this.groupDeviceInformation.AutoSize = true;
+            this.groupDeviceInformation.AutoSize = false;
             this.groupDeviceInformation.Controls.Add(this.tableLayoutDeviceInfoMain);
             this.groupDeviceInformation.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupDeviceInformation.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -855,7 +855,7 @@ namespace UPSIHIDConfig
             // 
             // groupParameter
             // 
-            this.groupParameter.AutoSize = true;
+            this.groupParameter.AutoSize = false;
             this.groupParameter.Controls.Add(this.tableLayoutParameterMain);
             this.groupParameter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupParameter.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -93,6 +93,7 @@ namespace UPSIHIDConfig
 
             BindDeviceInformationControls();
             BindParameterControls();
+            ReadBindingsOnPropertyChanged(this);
 
             ConnectToDevice();
         }
@@ -183,42 +184,42 @@ namespace UPSIHIDConfig
         /// </summary>
         private void BindDeviceInformationControls()
         {
-            // Every binding uses OnPropertyChanged, so a label refreshes whenever the data object
-            // reports a change.
-            Binding b1 = new Binding("Text", upsObjects.UpsiDataObj.LTC3350, "MeasuredVinVoltage", false, DataSourceUpdateMode.OnPropertyChanged);
+            // A label refreshes whenever the data object reports a change. Labels whose text is
+            // converted never write it back (Never), since that text does not parse to the value.
+            Binding b1 = new Binding("Text", upsObjects.UpsiDataObj.LTC3350, "MeasuredVinVoltage", false, DataSourceUpdateMode.Never);
             b1.Format += MilliToFullString;
             this.lblInputVoltageValue.DataBindings.Add(b1);
 
-            Binding b2 = new Binding("Text", upsObjects.UpsiDataObj.LTC3350, "MeasuredVoutVoltage", false, DataSourceUpdateMode.OnPropertyChanged);
+            Binding b2 = new Binding("Text", upsObjects.UpsiDataObj.LTC3350, "MeasuredVoutVoltage", false, DataSourceUpdateMode.Never);
             b2.Format += MilliToFullString;
             this.lblOutputVoltageValue.DataBindings.Add(b2);
 
-            Binding b3 = new Binding("Text", upsObjects.UpsiDataObj.Adc, "OutputCurrent", false, DataSourceUpdateMode.OnPropertyChanged);
+            Binding b3 = new Binding("Text", upsObjects.UpsiDataObj.Adc, "OutputCurrent", false, DataSourceUpdateMode.Never);
             b3.Format += MilliToFullString;
             this.lblOutputCurrentValue.DataBindings.Add(b3);
 
-            Binding b4 = new Binding("Text", upsObjects.UpsiDataObj.Battery_A, "RunTimeToEmpty", false, DataSourceUpdateMode.OnPropertyChanged);
+            Binding b4 = new Binding("Text", upsObjects.UpsiDataObj.Battery_A, "RunTimeToEmpty", false, DataSourceUpdateMode.Never);
             this.labelRuntimeEmptyValue.DataBindings.Add(b4);
 
-            Binding b5 = new Binding("Text", upsObjects.UpsiDataObj.Battery_A, "AverageTimeToFull", false, DataSourceUpdateMode.OnPropertyChanged);
+            Binding b5 = new Binding("Text", upsObjects.UpsiDataObj.Battery_A, "AverageTimeToFull", false, DataSourceUpdateMode.Never);
             this.labelRuntimeFullValue.DataBindings.Add(b5);
 
-            Binding b6 = new Binding("Text", upsObjects.UpsiDataObj.LTC3350, "MeasuredCap1Voltage", false, DataSourceUpdateMode.OnPropertyChanged);
+            Binding b6 = new Binding("Text", upsObjects.UpsiDataObj.LTC3350, "MeasuredCap1Voltage", false, DataSourceUpdateMode.Never);
             b6.Format += MilliToFullString;
             this.labelBattVoltageValue.DataBindings.Add(b6);
 
-            Binding b7 = new Binding("Text", upsObjects.UpsiDataObj.LTC3350, "MeasuredChargeCurrent", false, DataSourceUpdateMode.OnPropertyChanged);
+            Binding b7 = new Binding("Text", upsObjects.UpsiDataObj.LTC3350, "MeasuredChargeCurrent", false, DataSourceUpdateMode.Never);
             b7.Format += MilliToFullString;
             this.labelBattCurrentValue.DataBindings.Add(b7);
 
             Binding b8 = new Binding("Text", upsObjects.UpsiDataObj.Battery_A, "RelativeStateOfCharge", false, DataSourceUpdateMode.OnPropertyChanged);
             this.labelSocValue.DataBindings.Add(b8);
 
-            Binding b9 = new Binding("Text", upsObjects.UpsiDataObj.DeviceInformation, "BatteryTemperature", false, DataSourceUpdateMode.OnPropertyChanged);
+            Binding b9 = new Binding("Text", upsObjects.UpsiDataObj.DeviceInformation, "BatteryTemperature", false, DataSourceUpdateMode.Never);
             b9.Format += KelvinToCelcius;
             this.labelBatteryTemperatureValue.DataBindings.Add(b9);
 
-            Binding b10 = new Binding("Text", upsObjects.UpsiDataObj.DeviceInformation, "BatteryCycles", false, DataSourceUpdateMode.OnPropertyChanged);
+            Binding b10 = new Binding("Text", upsObjects.UpsiDataObj.DeviceInformation, "BatteryCycles", false, DataSourceUpdateMode.Never);
             b10.Format += NotAvailible;
             this.labelBatteryCyclesValue.DataBindings.Add(b10);
 
@@ -240,7 +241,7 @@ namespace UPSIHIDConfig
             Binding b16 = new Binding("Text", upsObjects.UpsiDataObj.DeviceInformation, "Port", false, DataSourceUpdateMode.OnPropertyChanged);
             this.labelPortNameValue.DataBindings.Add(b16);
 
-            Binding b17 = new Binding("Text", upsObjects.UpsiDataObj.DeviceInformation, "CpuTemperature", false, DataSourceUpdateMode.OnPropertyChanged);
+            Binding b17 = new Binding("Text", upsObjects.UpsiDataObj.DeviceInformation, "CpuTemperature", false, DataSourceUpdateMode.Never);
             b17.Format += AddCelciusToValue;
             this.labelCpuCoreValue.DataBindings.Add(b17);
         }
@@ -305,6 +306,26 @@ namespace UPSIHIDConfig
             this.nupBatteryLowThresholdValue.DataBindings.Add(new Binding("Minimum", upsObjects.UpsiDataObj.UpsParamter.Battery_Low_Threshold, "Min", false, DataSourceUpdateMode.OnPropertyChanged));
             this.nupBatteryLowThresholdValue.DataBindings.Add(new Binding("Maximum", upsObjects.UpsiDataObj.UpsParamter.Battery_Low_Threshold, "Max", false, DataSourceUpdateMode.OnPropertyChanged));
         }        
+
+        /// <summary>
+        /// Mono's bindings listen only to a PropertyNameChanged event, not to INotifyPropertyChanged,
+        /// so each binding is read again when its data object reports a change of its property.
+        /// </summary>
+        private void ReadBindingsOnPropertyChanged(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                foreach (Binding binding in control.DataBindings)
+                {
+                    if (binding.DataSource is System.ComponentModel.INotifyPropertyChanged source)
+                    {
+                        source.PropertyChanged += (s, e) => { if (e.PropertyName == binding.BindingMemberInfo.BindingField) binding.ReadValue(); };
+                    }
+                }
+
+                ReadBindingsOnPropertyChanged(control);
+            }
+        }
 
         #endregion
 
