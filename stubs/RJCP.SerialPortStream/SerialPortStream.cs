@@ -33,7 +33,7 @@ namespace RJCP.IO.Ports
         public string Description { get; }
     }
 
-    public class SerialPortStream : IDisposable
+    public class SerialPortStream
     {
         private const int O_RDWR = 2, O_NOCTTY = 0x100, O_NONBLOCK = 0x800;
         private const short POLLIN = 1, POLLOUT = 4;
@@ -136,8 +136,6 @@ namespace RJCP.IO.Ports
             this.fd = -1;
             this.DiscardInBuffer();
         }
-
-        public void Dispose() => this.Close();
 
         public void DiscardInBuffer()
         {

@@ -81,7 +81,7 @@ namespace UpsiXXyyLibraryV2.Upsi_2406_1208
                 var productName = this.cmdHandler.Request(UpsCommands.CMD_UPS_GET_DEVICE_NAME);
                 if (productName != null)
                 {
-                    info.ProductName = Encoding.ASCII.GetString(productName);
+                    this.HandleAnswer((byte)UpsCommands.CMD_UPS_GET_DEVICE_NAME, productName);
                     info.Port = name;
                     info.IsConnected = true;
                     this.cmdHandler.Send(UpsCommands.CMD_UPS_GET_SERIAL_NUMBER);
