@@ -855,7 +855,7 @@ namespace UPSIHIDConfig
             // 
             // groupParameter
             // 
-            this.groupParameter.AutoSize = false;
+            this.groupParameter.AutoSize = true;
             this.groupParameter.Controls.Add(this.tableLayoutParameterMain);
             this.groupParameter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupParameter.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -886,7 +886,7 @@ namespace UPSIHIDConfig
             this.tableLayoutParameterMain.Controls.Add(this.tableLayoutParameterMaxBackupTime, 0, 2);
             this.tableLayoutParameterMain.Controls.Add(this.tableLayoutParameterRestartDelay, 1, 2);
             this.tableLayoutParameterMain.Controls.Add(this.tableLayoutBatteryLowThershold, 2, 2);
-            this.tableLayoutParameterMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutParameterMain.Dock = System.Windows.Forms.DockStyle.Top;
             this.tableLayoutParameterMain.Location = new System.Drawing.Point(4, 27);
             this.tableLayoutParameterMain.Margin = new System.Windows.Forms.Padding(8);
             this.tableLayoutParameterMain.Name = "tableLayoutParameterMain";

@@ -321,6 +321,14 @@ namespace UPSIHIDConfig
                     {
                         source.PropertyChanged += (s, e) => { if (e.PropertyName == binding.BindingMemberInfo.BindingField) binding.ReadValue(); };
                     }
+
+                    // Mono's Binding throws when a field's text does not convert (empty, or past the
+                    // type's range); .NET Framework keeps the source's value then, and so does this.
+                    binding.Parse += (s, e) =>
+                    {
+                        if (e.Value is string text && !System.ComponentModel.TypeDescriptor.GetConverter(e.DesiredType).IsValid(text))
+                            e.Value = System.ComponentModel.TypeDescriptor.GetProperties(binding.DataSource)[binding.BindingMemberInfo.BindingField].GetValue(binding.DataSource);
+                    };
                 }
 
                 ReadBindingsOnPropertyChanged(control);

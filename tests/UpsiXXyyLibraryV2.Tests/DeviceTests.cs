@@ -6,6 +6,7 @@ namespace UpsiXXyyLibraryV2.Tests
     using UpsiXXyyLibraryV2.Upsi_2406_1208.DataObjects.UpsParameter;
     using Xunit;
 
+    [Collection(nameof(StandInDevice))]
     public class DeviceTests
     {
         [Fact]
