@@ -27,5 +27,22 @@ namespace UpsiXXyyLibraryV2.Tests
                 Assert.Equal(55, parameter.Value);
             }
         }
+
+        [Fact]
+        public void SaveResetAndFirmwareLieInsideTheOpenedWindow()
+        {
+            using (new StandInDevice())
+            using (var form = new MainForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                foreach (var name in new[] { "btnSaveParamter", "btnResetParameter", "labelFirmware" })
+                {
+                    var control = form.Controls.Find(name, true)[0];
+                    var bounds = form.RectangleToClient(control.RectangleToScreen(control.ClientRectangle));
+                    Assert.True(form.ClientRectangle.Contains(bounds), name + " " + bounds + " outside " + form.ClientSize);
+                }
+            }
+        }
     }
 }
