@@ -2,7 +2,9 @@ namespace UpsiXXyyLibraryV2.Tests
 {
     using System;
     using System.IO;
+    using UpsiXXyyLibraryV2.Protocols.BinaryProtocol;
     using UpsiXXyyLibraryV2.Upsi_2406_1208;
+    using UpsiXXyyLibraryV2.Upsi_2406_1208.CommandHandler;
     using UpsiXXyyLibraryV2.Upsi_2406_1208.DataObjects.UpsParameter;
     using Xunit;
 
@@ -21,6 +23,8 @@ namespace UpsiXXyyLibraryV2.Tests
                 Assert.Equal("UPSI-1208", info.ProductName);
                 Wait.For(() => info.BatteryPack == "NONE");
                 Assert.Equal(new[] { "SN-77", "2.0", string.Empty, "NONE" }, new[] { info.SerialNumber, info.FirmwareVersion, info.HwVersion, info.BatteryPack });
+                var frame = BinaryProtocol.BuildFrame((byte)UpsCommands.CMD_UPS_GET_FIRMWARE);
+                Assert.Equal(frame.Length, ups.SerialPort.sendBytes(frame, frame.Length));
                 ups.SerialPort.ClosePort();
             }
         }

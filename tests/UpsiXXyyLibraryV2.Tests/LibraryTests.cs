@@ -60,6 +60,10 @@ namespace UpsiXXyyLibraryV2.Tests
             Assert.Equal(new object[] { (ushort)1, (ushort)101, (ushort)7, true, (ushort)10 }, new object[] { parameters.Load_Sensor.Min, parameters.Load_Sensor.Max, parameters.Load_Sensor.StdValue, parameters.Load_Sensor.IsEnabled, parameters.Load_Sensor.Value });
             Assert.False(parameters.Battery_Low_Threshold.IsEnabled);
             Assert.Equal(90, parameters.Relay_Event.Value);
+
+            var snapshot = (UpsParameters)parameters.Clone();
+            snapshot.Load_Sensor.Value = 1;
+            Assert.Equal(10, parameters.Load_Sensor.Value);
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 namespace UpsiXXyyLibraryV2.Upsi_2406_1208.IO
 {
     using System;
+    using System.IO;
     using RJCP.IO.Ports;
     using UpsiXXyyLibraryV2.Interfaces;
 
@@ -236,10 +237,10 @@ namespace UpsiXXyyLibraryV2.Upsi_2406_1208.IO
         {
             try
             {
-                // ReadByte returns -1 at end of stream, and casting that to byte gives 255. A
-                // timeout or any other failure closes the port and returns 0, so a real 0 byte
-                // cannot be told apart from a failure.
-                return (byte)this.serialPortStream.ReadByte();
+                // End of stream (-1) is a failure like a timeout: it closes the port and returns
+                // 0, so a real 0 byte cannot be told apart from a failure.
+                int value = this.serialPortStream.ReadByte();
+                return value < 0 ? throw new EndOfStreamException() : (byte)value;
             }
             catch (Exception)
             {
@@ -325,12 +326,9 @@ namespace UpsiXXyyLibraryV2.Upsi_2406_1208.IO
 
             try
             {
-                int ret = this.serialPortStream.BytesToWrite;
+                // Write returns only once all length bytes are handed on, or throws.
                 this.serialPortStream.Write(data, 0, length);
-                // The return value is the growth of the outgoing queue, not the length that was
-                // written. If the driver sends bytes during Write, this can be less than length,
-                // or even negative.
-                return this.serialPortStream.BytesToWrite - ret;
+                return length;
             }
             catch
             {

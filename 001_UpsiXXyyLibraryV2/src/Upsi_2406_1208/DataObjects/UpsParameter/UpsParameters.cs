@@ -202,10 +202,25 @@ namespace UpsiXXyyLibraryV2.Upsi_2406_1208.DataObjects.UpsParameter
         /// <returns>cloned UPsParameter object</returns>
         public object Clone()
         {
-            // This is a shallow copy. The clone shares the same UpsParameterObj instances and the
-            // same struct array with the original, so a change made through one shows in the
-            // other.
-            return this.MemberwiseClone();
+            // The clone gets its own UpsParameterObj instances and its own struct array, so a
+            // change made through one does not show in the other.
+            var clone = (UpsParameters)this.MemberwiseClone();
+            clone.parameterStruct = (UpsParameterStruct[])this.parameterStruct.Clone();
+            clone.Load_Sensor = CloneParameterObject(this.Load_Sensor);
+            clone.PowerOff_Delay = CloneParameterObject(this.PowerOff_Delay);
+            clone.Shutdown_Delay = CloneParameterObject(this.Shutdown_Delay);
+            clone.Restart_Delay = CloneParameterObject(this.Restart_Delay);
+            clone.Need_Cap_On_Start = CloneParameterObject(this.Need_Cap_On_Start);
+            clone.Ignition_Timer = CloneParameterObject(this.Ignition_Timer);
+            clone.Shutdown_SOC = CloneParameterObject(this.Shutdown_SOC);
+            clone.Battery_Low_Threshold = CloneParameterObject(this.Battery_Low_Threshold);
+            clone.Relay_Event = CloneParameterObject(this.Relay_Event);
+            return clone;
+        }
+
+        private static UpsParameterObj CloneParameterObject(UpsParameterObj parObj)
+        {
+            return new UpsParameterObj { Id = parObj.Id, Min = parObj.Min, Max = parObj.Max, StdValue = parObj.StdValue, IsEnabled = parObj.IsEnabled, Value = parObj.Value };
         }
     }
 }
