@@ -157,8 +157,7 @@ namespace UPSIHIDConfig
 
                 }
 
-                cevent.Value = Convert.ToInt16(((
-                    Convert.ToInt16(cevent.Value) - 273))).ToString(); 
+                cevent.Value = (Convert.ToInt16(cevent.Value) - 273).ToString();
             }
 
             private void NotAvailible(object sender, ConvertEventArgs cevent)
@@ -436,8 +435,6 @@ namespace UPSIHIDConfig
 
         private void lblInputVoltageValue_TextChanged(object sender, EventArgs e)
         {
-            var cell2 = tableLayoutParameterIgn1Timer.GetCellPosition(this.tableLayoutParameterIgn1Timer);
-
             // A connected device with an empty hardware version hides the battery low, shutdown
             // SOC and relay panels. The ignition timer panel is moved into the freed cell at
             // column 1, row 0.
@@ -578,27 +575,27 @@ namespace UPSIHIDConfig
         private void LabelMouseEnter_Underline(object sender, EventArgs e)
         {
             Label label = sender as Label;
-            System.Drawing.FontStyle newFont = label.Font.Style;
+            System.Drawing.FontStyle newStyle = label.Font.Style;
 
             /*https://social.msdn.microsoft.com/Forums/vstudio/en-US/2114f5d7-fee8-4fe1-a9ea-ef71bcae89e4/fontstyle-enumeration-help-how-does-it-work?forum=csharpgeneral*/
-            newFont |= System.Drawing.FontStyle.Underline;
+            newStyle |= System.Drawing.FontStyle.Underline;
 
             /*https://support.microsoft.com/de-de/kb/330883*/
             label.Cursor = Cursors.Hand;
 
             // Font objects cannot be changed after creation. A new Font with the underline style
             // added is assigned instead.
-            label.Font = new System.Drawing.Font(label.Font.FontFamily, label.Font.Size, newFont);
+            label.Font = new System.Drawing.Font(label.Font.FontFamily, label.Font.Size, newStyle);
         }
 
         private void LabelMouseLeave_DeUnderline(object sender,  EventArgs e)
         {
             Label label = sender as Label;
-            System.Drawing.FontStyle newFont = label.Font.Style;
+            System.Drawing.FontStyle newStyle = label.Font.Style;
             label.Cursor = Cursors.Default;
             // Clears only the underline bit, so any other style such as bold is kept.
-            newFont &= ~System.Drawing.FontStyle.Underline;
-            label.Font = new System.Drawing.Font(label.Font.FontFamily, label.Font.Size, newFont);
+            newStyle &= ~System.Drawing.FontStyle.Underline;
+            label.Font = new System.Drawing.Font(label.Font.FontFamily, label.Font.Size, newStyle);
         }
 
         #endregion
