@@ -212,15 +212,13 @@ namespace UpsiXXyyLibraryV2.Upsi_2406_1208
                     continue;
                 }
 
-                byte answerCommand = command;
-                byte[] answerPayload = payload;
                 if (this.uiContext == null)
                 {
-                    this.HandleAnswer(answerCommand, answerPayload);
+                    this.HandleAnswer(command, payload);
                 }
                 else
                 {
-                    this.uiContext.Post(_ => this.HandleAnswer(answerCommand, answerPayload), null);
+                    this.uiContext.Post(_ => this.HandleAnswer(command, payload), null);
                 }
             }
         }

@@ -441,9 +441,9 @@ namespace UpsiXXyyLibraryV2.CommonDevices.Ltc3350
             {
                 // The scan stops at the first match. Otherwise a later entry that does not match
                 // would overwrite the true result with false.
-                isUnusedReg = (TableOf_UnusedRegister[i] == reg) ? true : false;
+                isUnusedReg = TableOf_UnusedRegister[i] == reg;
 
-                if (isUnusedReg == true)
+                if (isUnusedReg)
                 {
                     break;
                 }

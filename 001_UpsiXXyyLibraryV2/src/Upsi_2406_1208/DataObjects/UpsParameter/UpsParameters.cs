@@ -51,7 +51,7 @@ namespace UpsiXXyyLibraryV2.Upsi_2406_1208.DataObjects.UpsParameter
         public UpsParameterObj Relay_Event;
 
         // array of parameter storing structure
-        private UpsParameterStruct[] parameterStruct = new UpsParameterStruct[10];
+        private UpsParameterStruct[] parameterStruct = new UpsParameterStruct[(int)UpsParametersId.UPS_PARA_SIZE_OF_LIST];
 
         /// <summary>
         /// Constructor
